@@ -529,4 +529,29 @@ namespace com.velraren.alpha.common.api
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
+
+  [global::ProtoBuf.ProtoContract(Name=@"IdentityProvider")]
+  public enum IdentityProvider
+  {
+    
+    [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_IDENTITY_PROVIDER", Value=0)]
+    UNKNOWN_IDENTITY_PROVIDER = 0
+  }
+  
+  [global::ProtoBuf.ProtoContract(Name=@"PaymentProvider")]
+  public enum PaymentProvider
+  {
+    
+    [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_PAYMENT_PROVIDER", Value=0)]
+    UNKNOWN_PAYMENT_PROVIDER = 0
+  }
+  
+  [global::ProtoBuf.ProtoContract(Name=@"Platform")]
+  public enum Platform
+  {
+    
+    [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_PLATFORM", Value=0)]
+    UNKNOWN_PLATFORM = 0
+  }
+  
 }
