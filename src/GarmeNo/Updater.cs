@@ -186,7 +186,7 @@ namespace GarmeNo
                     return false;
                 }
             }
-            return SaveToFile(destination + "\\" + onpremiseDir + "\\\\latestversion.json", data);
+            return SaveToFile(destination + "/" + onpremiseDir + "/latestversion.json", data);
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace GarmeNo
                     return false;
                 }
             }
-            return SaveToFile(destination + "\\" + onpremiseDir + "\\\\produpd.xml", data);
+            return SaveToFile(destination + "/" + onpremiseDir + "/produpd.xml", data);
         }
 
         public static bool DownloadCuckooJson(string destination)
@@ -460,7 +460,7 @@ namespace GarmeNo
                     return false;
                 }
             }
-            return SaveToFile(destination + "\\" + onpremiseDir + "\\\\cuckoo.json", data);
+            return SaveToFile(destination + "/" + onpremiseDir + "/cuckoo.json", data);
         }
 
         public static bool DownloadDeprecatedOsJson(string destination)
@@ -480,7 +480,7 @@ namespace GarmeNo
                     return false;
                 }
             }
-            return SaveToFile(destination + "\\" + onpremiseDir + "\\\\deprecatedos.json", data);
+            return SaveToFile(destination + "/" + onpremiseDir + "/deprecatedos.json", data);
         }
 
         public static Thread DownloadInThread(string destination, string licenseNumber, DownloadProgressChangedEventHandler progressHandler,
@@ -607,8 +607,8 @@ namespace GarmeNo
                     var url2 = "https://diff.cdn.example/diffs/" + oldsha1.Substring(0, 4) + "/" + oldsha1.Substring(4, 4) + "/" + oldsha1.Substring(8, 4) + "/" + oldsha1 + "-" + newsha1 + ".bs43";
                     var url3 = "https://diff.cdn.example/universe/" + newsha1.Substring(0, 4) + "/" + newsha1.Substring(4, 4) + "/" + newsha1.Substring(8, 4) + "/" + newsha1 + ".lzma";
 
-                    string dst2 = destination + "/" + updatesDir + @"\diff.cdn.example\diffs\" + oldsha1.Substring(0, 4) + "/" + oldsha1.Substring(4, 4) + "/" + oldsha1.Substring(8, 4) + "/" + oldsha1 + "-" + newsha1 + ".bs43";
-                    string dst3 = destination + "/" + updatesDir + @"\diff.cdn.example\universe\" + newsha1.Substring(0, 4) + "/" + newsha1.Substring(4, 4) + "/" + newsha1.Substring(8, 4) + "/" + newsha1 + ".lzma";
+                    string dst2 = destination + "/" + updatesDir + "/diff.cdn.example/diffs/" + oldsha1.Substring(0, 4) + "/" + oldsha1.Substring(4, 4) + "/" + oldsha1.Substring(8, 4) + "/" + oldsha1 + "-" + newsha1 + ".bs43";
+                    string dst3 = destination + "/" + updatesDir + "/diff.cdn.example/universe/" + newsha1.Substring(0, 4) + "/" + newsha1.Substring(4, 4) + "/" + newsha1.Substring(8, 4) + "/" + newsha1 + ".lzma";
 
                     // Either file on disk counts as done, so re-runs skip it. The diff is tried
                     // first and the full file only when the diff failed. A pair that fails both is
@@ -800,7 +800,7 @@ namespace GarmeNo
             if (resp.file.content.Length == 0)
                 return false;
 
-            return SaveToFile(destination + "\\" + onpremiseDir + "\\\\" + Resources.Brand.LicFileName , resp.file.content);
+            return SaveToFile(destination + "/" + onpremiseDir + "/" + Resources.Brand.LicFileName , resp.file.content);
         }
 
         

@@ -45,7 +45,7 @@ namespace GarmeNo
             finally
             {
                 Console.WriteLine(string.Format("Downloading {0} to {1}", url.AbsoluteUri, this.m_filePath));
-                base.DownloadFileAsync(url, this.m_filePath);
+                base.DownloadFileAsync(url, this.m_filePath + ".part");
             }
         }
 
@@ -74,7 +74,7 @@ namespace GarmeNo
             {
                 if (e.Error == null && !e.Cancelled)
                 {
-                    File.Move(filePartName, this.m_filePath);
+                    File.Move(filePartName, this.m_filePath, true);
                 }
                 else if (File.Exists(filePartName))
                 {
