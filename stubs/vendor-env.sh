@@ -38,6 +38,8 @@ for _ in $(seq 100); do
     kill -0 "$server" 2>/dev/null || { cat "$work/server.log"; exit 1; }
     sleep 0.2
 done
+# The stand-in's first https answer loads TLS: that is paid for before the command starts.
+curl -s -o /dev/null --cacert "$work/ca.pem" https://business.vendor.example/
 
 status=0
 "$@" || status=$?

@@ -1,7 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
+using System.Net;
 using System.Text;
 using System.Threading;
 using GarmeNo;
@@ -17,6 +16,18 @@ namespace GarmeNo.Tests
     /// </summary>
     static class Vendor
     {
+        /// <summary>
+        /// The program waits 500 ms for the update check and a second for each download, while the
+        /// first https request of a process spends longer than that on loading TLS: one goes out
+        /// before any test.
+        /// </summary>
+        static Vendor()
+        {
+            Serve("https://business.vendor.example/warm-up", "warm");
+            using WebClient client = new WebClient();
+            client.DownloadDataTaskAsync("https://business.vendor.example/warm-up").Wait();
+        }
+
         static string PathOf(string url)
         {
             Uri uri = new Uri(url);
