@@ -33,13 +33,13 @@ dotnet "$work/server/VendorServer.dll" --root "$VENDOR_ROOT" \
     --Kestrel:Certificates:Default:KeyPath="$work/server.key" \
     --Logging:LogLevel:Default=Warning > "$work/server.log" 2>&1 &
 server=$!
+# Waits for an https answer, as port 443 opens after port 80; the first one also loads the
+# stand-in's TLS, so that is paid for before the command starts.
 for _ in $(seq 100); do
-    curl -s -o /dev/null http://127.0.0.1/ && break
+    curl -s -o /dev/null --cacert "$work/ca.pem" https://business.vendor.example/ && break
     kill -0 "$server" 2>/dev/null || { cat "$work/server.log"; exit 1; }
     sleep 0.2
 done
-# The stand-in's first https answer loads TLS: that is paid for before the command starts.
-curl -s -o /dev/null --cacert "$work/ca.pem" https://business.vendor.example/
 
 status=0
 "$@" || status=$?
