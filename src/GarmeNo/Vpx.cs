@@ -43,6 +43,11 @@ namespace GarmeNo
                             this.versions.Add(ReadInt32FromStream(ref stream));
                             ReadInt32FromStream(ref stream);
                         }
+                        stream.Position += size % 8;
+                    }
+                    else
+                    {
+                        stream.Position += size;
                     }
                 }
             }

@@ -42,11 +42,9 @@ namespace GarmeNo
             {
                 throw new UpdaterException("Download directory is not accessible", UpdaterException.ErrorCode.ErrRuntime);
             }
-            finally
-            {
-                Console.WriteLine(string.Format("Downloading {0} to {1}", url.AbsoluteUri, this.m_filePath));
-                base.DownloadFileAsync(url, this.m_filePath + ".part");
-            }
+
+            Console.WriteLine(string.Format("Downloading {0} to {1}", url.AbsoluteUri, this.m_filePath));
+            base.DownloadFileAsync(url, this.m_filePath + ".part");
         }
 
         private static bool IsWithinFolder(string baseDir, string subDir, string fileName)

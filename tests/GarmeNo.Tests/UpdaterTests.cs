@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Xunit;
 
 namespace GarmeNo.Tests
@@ -219,13 +220,21 @@ namespace GarmeNo.Tests
         }
 
         [Fact]
-        public void ADownloadOutsideTheDestinationIsRefused()
+        public void ADownloadOutsideTheDestinationOrIntoAnUnmakeableFolderIsRefused()
         {
             using WebClientWithTimeout client = new WebClientWithTimeout();
 
             UpdaterException e = Assert.Throws<UpdaterException>(() =>
                 client.DownloadFileAsync(new RemoteResource("http://h.example/f", "../elsewhere", "f"), Vendor.NewDestination()));
             Assert.Equal(UpdaterException.ErrorCode.ErrInvalidParam, e.GetErrorCode());
+
+            string destination = Vendor.NewDestination();
+            File.WriteAllText(Path.Combine(destination, "offline"), "a file where the folder goes");
+            using ManualResetEventSlim completed = new ManualResetEventSlim();
+            client.DownloadFileCompleted += (sender, args) => completed.Set();
+            e = Assert.Throws<UpdaterException>(() => client.DownloadFileAsync(new RemoteResource("http://h.example/f", "offline", "f"), destination));
+            Assert.Equal(UpdaterException.ErrorCode.ErrRuntime, e.GetErrorCode());
+            Assert.False(completed.Wait(500), "no download starts after the folder could not be made");
         }
 
         [Fact]

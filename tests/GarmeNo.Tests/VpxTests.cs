@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using SharpCompress.Compressors.LZMA;
 using Xunit;
 
@@ -84,7 +85,7 @@ namespace GarmeNo.Tests
         }
 
         [Fact]
-        public void LoadPartReadsPackagesAndStopsOnUnknownTokens()
+        public void LoadPartReadsPackagesSkippingUnknownSubTokensAndStopsOnUnknownTokens()
         {
             byte[] part = new[]
             {
@@ -97,6 +98,11 @@ namespace GarmeNo.Tests
 
             Assert.Equal(new[] { "pkg", "tool" }, packages.Select(p => p.name));
             Assert.Equal(new[] { 3, 10 }, packages[0].versions);
+
+            byte[] odd = VpxData.Entry("PKG2", VpxData.Name("odd"), VpxData.Entry("SIZE", new byte[4]), VpxData.Entry("VERS", BitConverter.GetBytes(7), new byte[8])).Concat(VpxData.Package("PACK", "next", 1)).ToArray();
+            Task<List<Vpx.Package>> load = Task.Run(() => Vpx.LoadPart(odd));
+            Assert.True(load.Wait(TimeSpan.FromSeconds(5)), "an unknown sub-token and a 12-byte versions block are skipped");
+            Assert.Equal(new[] { ("odd", 7), ("next", 1) }, load.Result.Select(p => (p.name, p.versions.Single())));
             Assert.Throws<Exception>(() => Vpx.LoadPart(VpxData.Entry("JUNK", new byte[4])));
         }
     }
