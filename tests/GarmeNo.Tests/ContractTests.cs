@@ -34,7 +34,7 @@ namespace GarmeNo.Tests
             Assert.Equal("KEY", file.walletKey);
             Assert.Equal(new byte[] { 1, 2 }, file.content);
 
-            // InstallationAge is field 17 of ClientParameters.2.cs: key (17 << 3) | 0 = 136, varint 88 01.
+            // InstallationAge is field 17: key (17 << 3) | 0 = 136, varint 88 01.
             MemoryStream bytes = new MemoryStream();
             Serializer.Serialize(bytes, new ClientParameters { InstallationAge = 1 });
             Assert.Contains("88-01-01", System.BitConverter.ToString(bytes.ToArray()));
