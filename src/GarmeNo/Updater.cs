@@ -40,10 +40,10 @@ namespace GarmeNo
         /// <summary>
         /// Both values are used as given; the URL path plays no part.
         /// </summary>
-        public RemoteResource(string url, string Destdir, String fileName) : base(url)
+        public RemoteResource(string url, string destDir, String fileName) : base(url)
         {
             this.fileName = fileName;
-            this.destDir = Destdir;
+            this.destDir = destDir;
         }
     }
 
@@ -83,7 +83,7 @@ namespace GarmeNo
         private static string produpdXmlUrl;
         private static string cuckooUrl;
         private static string IQSUrl;
-        private static string deprecatedOs;
+        private static string deprecatedOsUrl;
 
         public static string currentVersion;
         public static string currentUrl;
@@ -114,7 +114,7 @@ namespace GarmeNo
                     IQSUrl = value + "/onpremise/alpha/iqs/inifile";
                 }
                 cuckooUrl = "https://business.vendor.example/onpremise/vers/json";
-                deprecatedOs = "https://business.vendor.example/onpremise/api/deprecatedOs";
+                deprecatedOsUrl = "https://business.vendor.example/onpremise/api/deprecatedOs";
             }
         }
 
@@ -128,7 +128,7 @@ namespace GarmeNo
         public static string URL_VPS18_LITE;
 
         /// <summary>
-        /// Null until PropareUpdateUrls creates it, so AddRemoteResource throws
+        /// Null until PrepareAllUrls creates it, so AddRemoteResource throws
         /// NullReferenceException before that.
         /// </summary>
         public static HashSet<RemoteResource> g_updateUrls;
@@ -225,7 +225,7 @@ namespace GarmeNo
         /// Returns the name of a uniformly picked section. An ini with no sections gives null,
         /// since Next(0) returns 0 and the loop never runs.
         /// </summary>
-        public static string ChoseRandomServer(IniData serversDefIni)
+        public static string ChooseRandomServer(IniData serversDefIni)
         {
             Random random = new Random();
             int selectedIdx = random.Next(serversDefIni.Sections.Count);
@@ -246,7 +246,7 @@ namespace GarmeNo
         /// PrepareUpdateUrls reads. The set is recreated on each call, so resources queued earlier
         /// are dropped.
         /// </summary>
-        private static void PropareUpdateUrls()
+        private static void PrepareAllUrls()
         {
             g_updateUrls = new HashSet<RemoteResource>(new RemoteResourceComparer());
 
@@ -257,7 +257,6 @@ namespace GarmeNo
 
         private static void PrepareUpdateUrls()
         {
-            int sum;
             // URL_PGM_XP is null unless g_downloadXP was set, and null entries are skipped.
             string[] urls = new string[] { URL_PGM, URL_PGMRA, URL_PGM_XP };
             foreach (string url in urls)
@@ -284,8 +283,8 @@ namespace GarmeNo
                     // Only the highest version of each package is mirrored, e.g. versions {3, 10}
                     // give "name-a.vpx". Max throws InvalidOperationException when a package lists
                     // no versions.
-                    sum = package.versions.Max();
-                    AddRemoteResource(url + VS_CHANNEL + "/" + package.name + "-" + sum.ToString("x") + ".vpx", updatesDir);
+                    int highestVersion = package.versions.Max();
+                    AddRemoteResource(url + VS_CHANNEL + "/" + package.name + "-" + highestVersion.ToString("x") + ".vpx", updatesDir);
                 }
             }
 
@@ -307,8 +306,8 @@ namespace GarmeNo
                 }
                 foreach (Vpx.Package package in packages)
                 {
-                    sum = package.versions.Max();
-                    AddRemoteResource(url + "/" + package.name + "-" + sum.ToString("x") + ".vpx", updatesDir);
+                    int highestVersion = package.versions.Max();
+                    AddRemoteResource(url + "/" + package.name + "-" + highestVersion.ToString("x") + ".vpx", updatesDir);
                 }
             }
         }
@@ -320,16 +319,16 @@ namespace GarmeNo
                     // A failed fetch returns null, so the indexing below throws instead of leaving
                     // the repository URLs unset; that exception is what reaches RetryHelper.
                     IniData serversDefIni = FetchAndParseServersDefIni(Resources.Brand.ServersDefUrl);
-                    string SERVER_URL = ChoseRandomServer(serversDefIni);
-                    URL_PGM = serversDefIni[SERVER_URL][Resources.Brand.UpdateRepo];
-                    URL_PGMRA = serversDefIni[SERVER_URL]["urlpgmra"];
+                    string serverName = ChooseRandomServer(serversDefIni);
+                    URL_PGM = serversDefIni[serverName][Resources.Brand.UpdateRepo];
+                    URL_PGMRA = serversDefIni[serverName]["urlpgmra"];
                     // When g_downloadXP is false, URL_PGM_XP keeps its current value.
                     if (g_downloadXP)
                     {
-                        URL_PGM_XP = serversDefIni[SERVER_URL]["urlpgmxp"];
+                        URL_PGM_XP = serversDefIni[serverName]["urlpgmxp"];
                     }
-                    URL_VPS18 = serversDefIni[SERVER_URL]["urlvps18"];
-                    URL_VPS18_LITE = serversDefIni[SERVER_URL]["urlvps18lite"];
+                    URL_VPS18 = serversDefIni[serverName]["urlvps18"];
+                    URL_VPS18_LITE = serversDefIni[serverName]["urlvps18lite"];
                 }, "Failed to download and parse servers.def"
             );
 
@@ -473,7 +472,7 @@ namespace GarmeNo
                 client.Headers[HttpRequestHeader.Accept] = "application/json";
                 try
                 {
-                    data = client.DownloadData(deprecatedOs);
+                    data = client.DownloadData(deprecatedOsUrl);
                 }
                 catch
                 {
@@ -598,36 +597,36 @@ namespace GarmeNo
                 MatchCollection fileMatches = fileMatchRegex.Matches(xmlFileContent);
                 foreach (Match fileMatch in fileMatches)
                 {
-                    String oldsha1 = fileMatch.Groups[1].Value.ToLower();
-                    String newsha1 = fileMatch.Groups[3].Value.ToLower();
+                    String oldHash = fileMatch.Groups[1].Value.ToLower();
+                    String newHash = fileMatch.Groups[3].Value.ToLower();
                     // Diff and full files are sharded by the first twelve characters in three
                     // groups of four, e.g. a hash starting "abcd1234ef56" goes under
                     // "abcd/1234/ef56/". A hash shorter than twelve characters makes Substring
                     // throw outside the try blocks, which ends the whole micro-update step.
-                    var url2 = "https://diff.cdn.example/diffs/" + oldsha1.Substring(0, 4) + "/" + oldsha1.Substring(4, 4) + "/" + oldsha1.Substring(8, 4) + "/" + oldsha1 + "-" + newsha1 + ".bs43";
-                    var url3 = "https://diff.cdn.example/universe/" + newsha1.Substring(0, 4) + "/" + newsha1.Substring(4, 4) + "/" + newsha1.Substring(8, 4) + "/" + newsha1 + ".lzma";
+                    var diffUrl = "https://diff.cdn.example/diffs/" + oldHash.Substring(0, 4) + "/" + oldHash.Substring(4, 4) + "/" + oldHash.Substring(8, 4) + "/" + oldHash + "-" + newHash + ".bs43";
+                    var fullUrl = "https://diff.cdn.example/universe/" + newHash.Substring(0, 4) + "/" + newHash.Substring(4, 4) + "/" + newHash.Substring(8, 4) + "/" + newHash + ".lzma";
 
-                    string dst2 = destination + "/" + updatesDir + "/diff.cdn.example/diffs/" + oldsha1.Substring(0, 4) + "/" + oldsha1.Substring(4, 4) + "/" + oldsha1.Substring(8, 4) + "/" + oldsha1 + "-" + newsha1 + ".bs43";
-                    string dst3 = destination + "/" + updatesDir + "/diff.cdn.example/universe/" + newsha1.Substring(0, 4) + "/" + newsha1.Substring(4, 4) + "/" + newsha1.Substring(8, 4) + "/" + newsha1 + ".lzma";
+                    string diffDst = destination + "/" + updatesDir + "/diff.cdn.example/diffs/" + oldHash.Substring(0, 4) + "/" + oldHash.Substring(4, 4) + "/" + oldHash.Substring(8, 4) + "/" + oldHash + "-" + newHash + ".bs43";
+                    string fullDst = destination + "/" + updatesDir + "/diff.cdn.example/universe/" + newHash.Substring(0, 4) + "/" + newHash.Substring(4, 4) + "/" + newHash.Substring(8, 4) + "/" + newHash + ".lzma";
 
                     // Either file on disk counts as done, so re-runs skip it. The diff is tried
                     // first and the full file only when the diff failed. A pair that fails both is
                     // only logged and never aborts the run.
-                    if (File.Exists(dst2) || File.Exists(dst3))
+                    if (File.Exists(diffDst) || File.Exists(fullDst))
                     {
                         continue;
                     }
                     var failed = true;
                     try
                     {
-                        Console.WriteLine(string.Format("Downloading {0} to {1}", url2, dst2));
-                        Task<HttpResponseMessage> responseTask2 = httpClient.GetAsync(url2);
-                        responseTask2.Wait();
-                        if (responseTask2.Result.StatusCode == System.Net.HttpStatusCode.OK)
+                        Console.WriteLine(string.Format("Downloading {0} to {1}", diffUrl, diffDst));
+                        Task<HttpResponseMessage> diffResponse = httpClient.GetAsync(diffUrl);
+                        diffResponse.Wait();
+                        if (diffResponse.Result.StatusCode == System.Net.HttpStatusCode.OK)
                         {
-                            Task<byte[]> responseData = responseTask2.Result.Content.ReadAsByteArrayAsync();
+                            Task<byte[]> responseData = diffResponse.Result.Content.ReadAsByteArrayAsync();
                             responseData.Wait();
-                            failed = !SaveToFile(dst2, responseData.Result);
+                            failed = !SaveToFile(diffDst, responseData.Result);
                         }
                     }
                     catch (Exception)
@@ -638,14 +637,14 @@ namespace GarmeNo
                     {
                         if (failed)
                         {
-                            Console.WriteLine(string.Format("Downloading {0} to {1}", url3, dst3));
-                            Task<HttpResponseMessage> responseTask3 = httpClient.GetAsync(url3);
-                            responseTask3.Wait();
-                            if (responseTask3.Result.StatusCode == System.Net.HttpStatusCode.OK)
+                            Console.WriteLine(string.Format("Downloading {0} to {1}", fullUrl, fullDst));
+                            Task<HttpResponseMessage> fullResponse = httpClient.GetAsync(fullUrl);
+                            fullResponse.Wait();
+                            if (fullResponse.Result.StatusCode == System.Net.HttpStatusCode.OK)
                             {
-                                Task<byte[]> responseData = responseTask3.Result.Content.ReadAsByteArrayAsync();
+                                Task<byte[]> responseData = fullResponse.Result.Content.ReadAsByteArrayAsync();
                                 responseData.Wait();
-                                failed = !SaveToFile(dst3, responseData.Result);
+                                failed = !SaveToFile(fullDst, responseData.Result);
                             }
                         }
                     }
@@ -662,7 +661,7 @@ namespace GarmeNo
                             failedUrl = url;
                             Console.WriteLine("Failed to download files from xml" + url);
                         }
-                        Console.WriteLine(string.Format("Failed to download {0} to {1}", url3, dst3));
+                        Console.WriteLine(string.Format("Failed to download {0} to {1}", fullUrl, fullDst));
                     }
                 }
             }
@@ -708,7 +707,7 @@ namespace GarmeNo
             // CriticalDownloadError and loses its own message.
             try
             {
-                PropareUpdateUrls();
+                PrepareAllUrls();
 
                 DownloadUrls(destination, licenseNumber, progressHandler, completeHandler);
 

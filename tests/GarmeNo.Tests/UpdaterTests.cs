@@ -162,7 +162,7 @@ namespace GarmeNo.Tests
                 Vendor.Serve(repo + "/part-core-1a.vpx", VpxData.Lzma(part));
             }
 
-            Invoke("PropareUpdateUrls");
+            Invoke("PrepareAllUrls");
             List<string> queued = Updater.g_updateUrls.Select(r => r.AbsoluteUri).ToList();
             foreach (string url in new[] { "http://repo1.cdn.example/pgm/~o_o~/stable/pkg-a.vpx", "http://repo1.cdn.example/pgmra/~o_o~/stable/tool-ff.vpx",
                 "http://repo1.cdn.example/pgm/~o_o~/stable/uat-e.vpx", "http://repo2.cdn.example/vps18lite/pkg-a.vpx", "http://repo2.cdn.example/vps18/uat-e.vpx",
