@@ -14,7 +14,7 @@ namespace GarmeNo
                 {
                     attempts++;
                     operation();
-                    break; // Sucess
+                    break; // Success
                 }
                 catch
                 {

@@ -372,11 +372,9 @@ namespace GarmeNo
         /// </summary>
         public static bool UpdateIsAvailable()
         {
-            // 500 millisecond timeout
-            WebClientWithTimeout client = new WebClientWithTimeout();
-            client.Timeout = 500;
             string result;
-            using (WebClientWithTimeout webClient = client)
+            // 500 millisecond timeout
+            using (WebClientWithTimeout webClient = new WebClientWithTimeout { Timeout = 500 })
             {
                 webClient.Headers["X-BC-INST"] = "OBCUPDATER";
                 webClient.Headers[HttpRequestHeader.UserAgent] = userAgent;

@@ -295,14 +295,10 @@ namespace GarmeNo
             List<Part> products = new List<Part>();
             List<Part> uats = new List<Part>();
 
-            byte[] id = new byte[4];
-            int size = 0;
-
             while (true)
             {
-                id = ReadBytesFromStream(ref stream, 4);
-                string sId = Encoding.Default.GetString(id);
-                size = ReadInt32FromStream(ref stream);
+                byte[] id = ReadBytesFromStream(ref stream, 4);
+                int size = ReadInt32FromStream(ref stream);
 
                 if (ByteSeqEquals(id, ID_PRODUCT_FORB))
                 {
